@@ -1,4 +1,3 @@
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,6 +40,10 @@ namespace Obsalin
         {
             var cfg = new AppSettings();
             SetCfg(cfg);
+        }
+
+        private void LblDelay_Click(object sender, EventArgs e)
+        {
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -91,7 +94,7 @@ namespace Obsalin
             #region Interval
 
             LblInterval.Text = tr.Interval;
-            LblIntervalList.Text = tr.GetDetail;
+            LblIntervalList.Text = tr.ListLoaded;
             LblIntervalNextPage.Text = tr.NextPage;
             LblIntervalDetail.Text = tr.GetDetail;
             LblSecond1.Text = tr.Seconds;

@@ -1,0 +1,11 @@
+/*
+ * The host program's account that a plug-in works for.
+ */
+namespace Obsalin
+{
+    public class Account
+    {
+        public string Code { get; set; }
+        public string Id { get; set; }
+    }
+}
