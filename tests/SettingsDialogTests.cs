@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using Obsalin;
 using Xunit;
 
+// WinForms under Mono draws through libgdiplus, which is not safe to use from two tests at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class SettingsDialogTests : IDisposable
 {
     readonly AppSession session = new AppSession("acc", "1", new AppSettings());

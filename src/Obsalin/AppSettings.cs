@@ -14,6 +14,7 @@ public class AppSettings
     private int _IntervalDetailMin;
     private int _IntervalDetailMax;
     private string _FilterUrls;
+    private string _SiteUrl;
 
     public string PhoneFormat
     {
@@ -87,6 +88,15 @@ public class AppSettings
         set => this._FilterUrls = value;
     }
 
+    /// <summary>
+    /// The classifieds site's address, without a trailing slash; runs against a stand-in set it.
+    /// </summary>
+    public string SiteUrl
+    {
+        get => this._SiteUrl;
+        set => this._SiteUrl = value;
+    }
+
 
     public AppSettings()
     {
@@ -102,5 +112,6 @@ public class AppSettings
         IntervalDetailMin = 1;
         IntervalDetailMax = 5;
         FilterUrls = global::Module1.SERT("", 380386950);
+        SiteUrl = "https://www.locanto.com.pr";
     }
 }
