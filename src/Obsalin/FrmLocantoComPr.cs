@@ -110,7 +110,6 @@ namespace Obsalin
             finally
             {
                 Session.IsProcessing = false;
-                ShowState();
             }
         }
 
@@ -145,8 +144,12 @@ namespace Obsalin
             {
                 var lead = Session.Results.FirstOrDefault(l => l.Id == target.UserId);
                 isNew = lead == null;
-                if (isNew) Session.Results.Add(lead = new Lead { Id = target.UserId });
-                if (isNew) Session.JmlInsert++; else Session.JmlUpdate++;
+                if (isNew)
+                {
+                    Session.Results.Add(lead = new Lead { Id = target.UserId });
+                    Session.JmlInsert++;
+                }
+                else Session.JmlUpdate++;
                 lead.Name = user.name;
                 lead.Phone = phone;
                 lead.Url = target.Url;
