@@ -87,6 +87,16 @@ public class SettingsDialogTests : IDisposable
     }
 
     [Fact]
+    public void TypedBlockedUrlsSetTheSession()
+    {
+        Open();
+
+        Field<TextBox>("FilterUrls").Text = "spam.example\r\nads.example";
+
+        Assert.Equal("spam.example\r\nads.example", session.Cfg.FilterUrls);
+    }
+
+    [Fact]
     public void ResetDefaultPutsNewSettingsBackInTheFields()
     {
         session.Cfg.Username = "someone";

@@ -533,6 +533,7 @@ namespace Obsalin
             this.FilterUrls.TabIndex = 5;
             this.FilterUrls.Text = "someone@mail.example\r\nwww.google.com\r\nwww.facebook.com";
             this.FilterUrls.Watermark = "";
+            this.FilterUrls.TextChanged += new System.EventHandler(this.FilterUrls_TextChanged);
             // 
             // LblFilterUrls
             // 
