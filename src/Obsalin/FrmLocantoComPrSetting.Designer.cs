@@ -558,7 +558,7 @@ namespace Obsalin
             this.Name = "FrmLocantoComPrSetting";
             this.Text = "ObsaLin Setting";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoComPrSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);

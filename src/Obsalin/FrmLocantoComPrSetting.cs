@@ -29,7 +29,7 @@ namespace Obsalin
         }
 
         bool SdhInit = false;
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmLocantoComPrSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
