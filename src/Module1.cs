@@ -37,15 +37,10 @@ class Module1
         /// </summary>
         public static string XorWithKey(string text, string key)
         {
-            char value;
             StringBuilder stringBuilder = new StringBuilder();
             for (int num = 0; num < text.Length; num++)
             {
-                char c = text[num];
-                int index = num % key.Length;
-                char c2 = key[index];
-                value = (char)(c ^ c2);
-                stringBuilder.Append(value);
+                stringBuilder.Append((char)(text[num] ^ key[num % key.Length]));
             }
             return stringBuilder.ToString();
         }
@@ -54,15 +49,10 @@ class Module1
         /// </summary>
         public static string XorWithKeyAlt(string text, string key)
         {
-            char value;
             StringBuilder stringBuilder = new StringBuilder();
             for (int num = 0; num < text.Length; num++)
             {
-                char c = text[num];
-                int index = num % key.Length;
-                char c2 = key[index];
-                value = (char)(c ^ c2);
-                stringBuilder.Append(value);
+                stringBuilder.Append((char)(text[num] ^ key[num % key.Length]));
             }
             return stringBuilder.ToString();
         }
