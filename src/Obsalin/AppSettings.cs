@@ -102,8 +102,8 @@ public class AppSettings
     {
         Username = "";
         Password = "";
-        PhoneFormat = global::Module1.SERT("⺺⺟⺏⺘⺞⺅⻊⺸⺃⺉⺅⻊⻂⻁⻛⻓⻙⻓⻃", 381955818);
-        FilterPhoneInitial = global::Module1.SERT("ॉ", 990447996);
+        PhoneFormat = Module1.SERT("⺺⺟⺏⺘⺞⺅⻊⺸⺃⺉⺅⻊⻂⻁⻛⻓⻙⻓⻃", 381955818);
+        FilterPhoneInitial = Module1.SERT("ॉ", 990447996);
         IsSaveOnlyHasPhone = false;
         IntervalListMin = 1;
         IntervalListMax = 5;
@@ -111,7 +111,7 @@ public class AppSettings
         IntervalNextPageMax = 5;
         IntervalDetailMin = 1;
         IntervalDetailMax = 5;
-        FilterUrls = global::Module1.SERT("", 380386950);
+        FilterUrls = Module1.SERT("", 380386950);
         SiteUrl = "https://www.locanto.com.pr";
     }
 }
